@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+[Serializable]
+public class Level6_Unlocker : MonoBehaviour
+{
+
+	
+	public virtual void OnTriggerEnter ( Collider finish  )
+	{score scoreScript = null;
+		scoreScript = ( score ) GetComponent ( typeof ( score ) );
+		// Only an object named exactly "Player" sets the flag.
+		if ( finish.gameObject.name == "Player" ) {
+			PlayerPrefs.SetInt ( "SavedLevel6", 1 );
+			// Runs before score.eg is read for saving.
+			score.Paraver ();
+			PlayerPrefs.SetInt ( "Score", score.eg );
+			}
+		}
+
+			public virtual void Main (){}
+}
