@@ -37,7 +37,7 @@ namespace UnityEngine
 
 	public static class Time
 	{
-		// Summed in double so that 60 frames a second add up to whole seconds.
+		// Summed in double, so that many short frames add up to the time they make.
 		internal static double elapsed;
 
 		public static float time => (float)elapsed;
@@ -86,7 +86,7 @@ namespace UnityEngine
 	// Draws nothing: the renderer is not rebuilt.
 	public static class GUI
 	{
-		public static Color color { get; set; } = new Color { r = 1, g = 1, b = 1, a = 1 };
+		public static Color color { get; set; } = new Color { a = 1 };
 		public static int depth { get; set; }
 
 		public static void DrawTexture(Rect position, Texture image)

@@ -16,7 +16,7 @@ namespace UnityEngine
 
 	public struct Color
 	{
-		public float r, g, b, a;
+		public float a;
 	}
 
 	public struct Rect
