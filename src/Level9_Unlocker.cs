@@ -8,8 +8,7 @@ public class Level9_Unlocker : MonoBehaviour
 
 	
 	public virtual void OnTriggerEnter ( Collider finish  )
-	{score scoreScript = null;
-		scoreScript = ( score ) GetComponent ( typeof ( score ) );
+	{
 		// Only an object named exactly "Player" sets the flag.
 		if ( finish.gameObject.name == "Player" ) {
 			PlayerPrefs.SetInt ( "SavedLevel9", 1 );

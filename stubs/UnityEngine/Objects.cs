@@ -67,8 +67,6 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject { get; internal set; }
-
-		public Component GetComponent(Type type) => gameObject.GetComponent(type);
 	}
 
 	public class Behaviour : Component
