@@ -312,20 +312,17 @@ public class MenuLevelLock : UnityEngine.MonoBehaviour {
         // overshoot. For example, at -0.3 per second, ten idle seconds would leave alpha at -3
         // without it.
         alpha = UnityEngine.Mathf.Clamp01(alpha);
-        float newAlpha = alpha;
-        UnityEngine.Color x = UnityEngine.GUI.color;
-        float y;
-        x.a = y = newAlpha;
-        UnityEngine.Color newColor;
+        UnityEngine.Color color = UnityEngine.GUI.color;
+        color.a = alpha;
         // GUI.color tints everything drawn after it in this OnGUI call. Only the alpha is changed,
         // so the texture keeps its own colours.
-        UnityEngine.GUI.color = newColor = x;
+        UnityEngine.GUI.color = color;
         // A lower depth draws above other scripts' OnGUI output, so -1000 keeps the overlay over
         // those.
         UnityEngine.GUI.depth = drawDepth;
         // The overlay stretches over the whole screen and is drawn on every call, even at alpha 0.
         // The rectangle is rebuilt each time, so it follows a change of screen size.
-        UnityEngine.GUI.DrawTexture(new UnityEngine.Rect((float) 0, (float) 0, (float) UnityEngine.Screen.width, (float) UnityEngine.Screen.height), fadeOutTexture);
+        UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0, 0, UnityEngine.Screen.width, UnityEngine.Screen.height), fadeOutTexture);
     }
     /// <summary>
     /// This only sets the direction. Alpha changes over the following OnGUI calls.
