@@ -17,7 +17,6 @@ public static class Program
 
 		SceneManager.LoadScene("level4");
 		var finish = new GameObject("Finish");
-		finish.AddComponent<score>();
 		finish.AddComponent<Level4_Unlocker>();
 		finish.SendMessage("OnTriggerEnter", new GameObject("Player").AddComponent<Collider>());
 		Console.WriteLine($"level 4 finished: SavedLevel4 = {PlayerPrefs.GetInt("SavedLevel4")}, Score = {PlayerPrefs.GetInt("Score")}");
@@ -47,13 +46,13 @@ public static class Program
 		Console.WriteLine($"car: wheel angle {car.lastik1.eulerAngles.x}° after 7 s more; cube gone {gone:0.000} s after Start");
 
 		var animated = new GameObject("Animated");
-		animated.AddComponent<Renderer>();
+		var renderer = animated.AddComponent<Renderer>();
 		var animator = animated.AddComponent<TextureAnimator>();
 		animator.frames = Enumerable.Range(0, 8).Select(i => new Texture2D(1, 1) { name = "frame" + i }).ToArray();
 		for (int i = 0; i < 4; i++)
 		{
 			Run(8);
-			Console.WriteLine($"texture at Time.time {Time.time:0.000} s: {((Renderer)animated.GetComponent(typeof(Renderer))).material.mainTexture.name}");
+			Console.WriteLine($"texture at Time.time {Time.time:0.000} s: {renderer.material.mainTexture.name}");
 		}
 	}
 

@@ -12,12 +12,7 @@ public class GameTests
 		PlayerPrefs.DeleteAll();
 	}
 
-	static MonoBehaviour Finish<T>() where T : MonoBehaviour, new()
-	{
-		var finish = new GameObject("Finish");
-		finish.AddComponent<score>();
-		return finish.AddComponent<T>();
-	}
+	static MonoBehaviour Finish<T>() where T : MonoBehaviour, new() => new GameObject("Finish").AddComponent<T>();
 
 	static Collider Entering(string name) => new GameObject(name).AddComponent<Collider>();
 
